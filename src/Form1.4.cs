@@ -966,5 +966,55 @@ namespace Phono_Form
             ID_Button_Natural_Unrounded.Enabled = false;
             ID_Button_Natural_Rounded.Enabled = false;
         }
+
+        /// <summary>
+        /// Define Natural Class: applies every feature group that has a checked button to the
+        /// entries now in ID_List_Results, so it stacks with the natural-class buttons. A group
+        /// with no checked button is not applied.
+        /// </summary>
+        private void CustomSegment(object sender, EventArgs e)
+        {
+            CustomSegmentRefine(ID_Group_Anterior, ID_Radio_Anterior_Plus, ID_Radio_Anterior_Minus, ID_Radio_Anterior_NULL, "Anterior");
+            CustomSegmentRefine(ID_Group_Approximant, ID_Radio_Approximant_Plus, ID_Radio_Approximant_Minus, ID_Radio_Approximant_NULL, "Approximant");
+            CustomSegmentRefine(ID_Group_Aspirated, ID_Radio_Aspirated_Plus, ID_Radio_Aspirated_Minus, ID_Radio_Aspirated_NULL, "Aspirated");
+            CustomSegmentRefine(ID_Group_ATR, ID_Radio_ATR_Plus, ID_Radio_ATR_Minus, ID_Radio_ATR_NULL, "ATR");
+            CustomSegmentRefine(ID_Group_Back, ID_Radio_Back_Plus, ID_Radio_Back_Minus, ID_Radio_Back_NULL, "Back");
+            CustomSegmentRefine(ID_Group_Consonantal, ID_Radio_Consonantal_Plus, ID_Radio_Consonantal_Minus, ID_Radio_Consonantal_NULL, "Consonantal");
+            CustomSegmentRefine(ID_Group_Continuant, ID_Radio_Continuant_Plus, ID_Radio_Continuant_Minus, ID_Radio_Continuant_NULL, "Continuant");
+            CustomSegmentRefine(ID_Group_Coronal, ID_Radio_Coronal_Plus, ID_Radio_Coronal_Minus, ID_Radio_Coronal_NULL, "Coronal");
+            CustomSegmentRefine(ID_Group_Distributed, ID_Radio_Distributed_Plus, ID_Radio_Distributed_Minus, ID_Radio_Distributed_NULL, "Distributed");
+            CustomSegmentRefine(ID_Group_Dorsal, ID_Radio_Dorsal_Plus, ID_Radio_Dorsal_Minus, ID_Radio_Dorsal_NULL, "Dorsal");
+            CustomSegmentRefine(ID_Group_Glottalized, ID_Radio_Glottalized_Plus, ID_Radio_Glottalized_Minus, ID_Radio_Glottalized_NULL, "Glottalized");
+            CustomSegmentRefine(ID_Group_High, ID_Radio_High_Plus, ID_Radio_High_Minus, ID_Radio_High_NULL, "High");
+            CustomSegmentRefine(ID_Group_Labial, ID_Radio_Labial_Plus, ID_Radio_Labial_Minus, ID_Radio_Labial_NULL, "Labial");
+            CustomSegmentRefine(ID_Group_Lateral, ID_Radio_Lateral_Plus, ID_Radio_Lateral_Minus, ID_Radio_Lateral_NULL, "Lateral");
+            CustomSegmentRefine(ID_Group_Low, ID_Radio_Low_Plus, ID_Radio_Low_Minus, ID_Radio_Low_NULL, "Low");
+            CustomSegmentRefine(ID_Group_Nasal, ID_Radio_Nasal_Plus, ID_Radio_Nasal_Minus, ID_Radio_Nasal_NULL, "Nasal");
+            CustomSegmentRefine(ID_Group_Pharyngeal, ID_Radio_Pharyngeal_Plus, ID_Radio_Pharyngeal_Minus, ID_Radio_Pharyngeal_NULL, "Pharyngeal");
+            CustomSegmentRefine(ID_Group_Round, ID_Radio_Round_Plus, ID_Radio_Round_Minus, ID_Radio_Round_NULL, "Round");
+            CustomSegmentRefine(ID_Group_Sonorant, ID_Radio_Sonorant_Plus, ID_Radio_Sonorant_Minus, ID_Radio_Sonorant_NULL, "Sonorant");
+            CustomSegmentRefine(ID_Group_Strident, ID_Radio_Strident_Plus, ID_Radio_Strident_Minus, ID_Radio_Strident_NULL, "Strident");
+            CustomSegmentRefine(ID_Group_Syllabic, ID_Radio_Syllabic_Plus, ID_Radio_Syllabic_Minus, ID_Radio_Syllabic_NULL, "Syllabic");
+            CustomSegmentRefine(ID_Group_Voiced, ID_Radio_Voiced_Plus, ID_Radio_Voiced_Minus, ID_Radio_Voiced_NULL, "Voiced");
+        }
+
+        /// <summary>
+        /// Plus keeps the entries with value 1, Minus those with -1 and NULL ("X") those with 0.
+        /// An applied group is then disabled, as the class buttons disable themselves, until Reset
+        /// enables it again.
+        /// </summary>
+        private void CustomSegmentRefine(FlowLayoutPanel Group, RadioButton Plus, RadioButton Minus, RadioButton NULL, string FeatureName)
+        {
+            if (Plus.Checked)
+            { SegmentListRefine(1, FeatureName); }
+            else if (Minus.Checked)
+            { SegmentListRefine(-1, FeatureName); }
+            else if (NULL.Checked)
+            { SegmentListRefine(0, FeatureName); }
+            else
+            { return; }
+
+            Group.Enabled = false;
+        }
     }
 }

@@ -200,6 +200,19 @@ namespace Phono_Form
    }
 
    /// <summary>
+   /// Disposing the form also releases the designer's component container.
+   /// </summary>
+   protected override void
+   Dispose                 (bool disposing)
+   {
+   if (disposing)
+      {
+      DisposeComponents ();
+      }
+   base.Dispose (disposing);
+   }
+
+   /// <summary>
    /// Releases the designer's component container, if one was ever created. This is kept separate
    /// from the controls, which the form disposes as its children.
    /// </summary>
