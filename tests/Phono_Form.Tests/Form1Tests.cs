@@ -35,6 +35,23 @@ namespace Phono_Form.Tests
 		}
 
 		[Fact]
+		public void EachVowelsRoundFeatureAgreesWithItsName()
+		{
+			using (Form1 form = Open())
+			{
+				foreach (string symbol in Items(form))
+				{
+					Find<ListBox>(form, "ID_List_Results").SelectedItem = symbol;
+					string name = Find<TextBox>(form, "ID_Label_Segment_Name").Text.ToLowerInvariant();
+					if (name.Contains("unrounded"))
+						Assert.True(Find<RadioButton>(form, "ID_Radio_Round_Minus").Checked, name);
+					else if (name.Contains("rounded"))
+						Assert.True(Find<RadioButton>(form, "ID_Radio_Round_Plus").Checked, name);
+				}
+			}
+		}
+
+		[Fact]
 		public void NaturalClassesNarrowTheListStepByStep()
 		{
 			using (Form1 form = Open())
