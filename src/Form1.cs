@@ -1,175 +1,172 @@
-using GG = System.Drawing.Graphics;
-using GP = System.Drawing.Point;
-using GS = System.Drawing.Size;
-using WF = System.Windows.Forms;
+using System.Windows.Forms;
 
 namespace Phono_Form
    {
    public partial class
-   Form1                   : WF::Form
+   Form1                   : Form
    {
    /// <summary>
    /// Lists the segments that match the current feature settings and natural class selections.
    /// </summary>
-   WF::ListBox             ID_List_Results;
-   WF::MenuStrip           ID_MenuStrip_Main;
-   WF::ToolStripMenuItem   fileToolStripMenuItem;
-   WF::ToolStripMenuItem   exitToolStripMenuItem;
-   WF::ToolStripMenuItem   helpToolStripMenuItem;
-   WF::ToolStripMenuItem   aboutToolStripMenuItem;
+   ListBox                 ID_List_Results;
+   MenuStrip               ID_MenuStrip_Main;
+   ToolStripMenuItem       fileToolStripMenuItem;
+   ToolStripMenuItem       exitToolStripMenuItem;
+   ToolStripMenuItem       helpToolStripMenuItem;
+   ToolStripMenuItem       aboutToolStripMenuItem;
    /// <summary>
    /// Each distinctive feature is laid out as a panel holding a label and three radio buttons:
    /// Plus, Minus and NULL. NULL means the feature is unset. The three buttons in a panel share one
    /// parent, so exactly one of them can be checked at a time.
    /// </summary>
-   WF::FlowLayoutPanel     ID_Group_ATR;
-   WF::Label               ID_Label_ATR;
-   WF::RadioButton         ID_Radio_ATR_Plus;
-   WF::RadioButton         ID_Radio_ATR_Minus;
-   WF::RadioButton         ID_Radio_ATR_NULL;
-   WF::FlowLayoutPanel     ID_Group_Glottalized;
-   WF::Label               ID_Label_Glottalized;
-   WF::RadioButton         ID_Radio_Glottalized_Plus;
-   WF::RadioButton         ID_Radio_Glottalized_Minus;
-   WF::RadioButton         ID_Radio_Glottalized_NULL;
-   WF::Label               ID_Label_Nasal;
-   WF::RadioButton         ID_Radio_Nasal_Plus;
-   WF::RadioButton         ID_Radio_Nasal_Minus;
-   WF::RadioButton         ID_Radio_Nasal_NULL;
-   WF::FlowLayoutPanel     ID_Group_Strident;
-   WF::Label               ID_Label_Strident;
-   WF::RadioButton         ID_Radio_Strident_Plus;
-   WF::RadioButton         ID_Radio_Strident_Minus;
-   WF::RadioButton         ID_Radio_Strident_NULL;
-   WF::FlowLayoutPanel     ID_Group_Aspirated;
-   WF::Label               ID_Label_Aspirated;
-   WF::RadioButton         ID_Radio_Aspirated_Plus;
-   WF::RadioButton         ID_Radio_Aspirated_Minus;
-   WF::RadioButton         ID_Radio_Aspirated_NULL;
-   WF::FlowLayoutPanel     ID_Group_Voiced;
-   WF::Label               ID_Label_Voiced;
-   WF::RadioButton         ID_Radio_Voiced_Plus;
-   WF::RadioButton         ID_Radio_Voiced_Minus;
-   WF::RadioButton         ID_Radio_Voiced_NULL;
-   WF::FlowLayoutPanel     ID_Group_Anterior;
-   WF::Label               ID_Label_Anterior;
-   WF::RadioButton         ID_Radio_Anterior_Plus;
-   WF::RadioButton         ID_Radio_Anterior_Minus;
-   WF::RadioButton         ID_Radio_Anterior_NULL;
-   WF::FlowLayoutPanel     ID_Group_Distributed;
-   WF::Label               ID_Label_Distributed;
-   WF::RadioButton         ID_Radio_Distributed_Plus;
-   WF::RadioButton         ID_Radio_Distributed_Minus;
-   WF::RadioButton         ID_Radio_Distributed_NULL;
-   WF::Label               ID_Label_Continuant;
-   WF::RadioButton         ID_Radio_Continuant_Plus;
-   WF::RadioButton         ID_Radio_Continuant_Minus;
-   WF::RadioButton         ID_Radio_Continuant_NULL;
-   WF::FlowLayoutPanel     ID_Group_Low;
-   WF::Label               ID_Label_Low;
-   WF::RadioButton         ID_Radio_Low_Plus;
-   WF::RadioButton         ID_Radio_Low_Minus;
-   WF::RadioButton         ID_Radio_Low_NULL;
-   WF::FlowLayoutPanel     ID_Group_Lateral;
-   WF::Label               ID_Label_Lateral;
-   WF::RadioButton         ID_Radio_Lateral_Plus;
-   WF::RadioButton         ID_Radio_Lateral_Minus;
-   WF::RadioButton         ID_Radio_Lateral_NULL;
-   WF::Label               ID_Label_High;
-   WF::RadioButton         ID_Radio_High_Plus;
-   WF::RadioButton         ID_Radio_High_Minus;
-   WF::RadioButton         ID_Radio_High_NULL;
-   WF::FlowLayoutPanel     ID_Group_Back;
-   WF::Label               ID_Label_Back;
-   WF::RadioButton         ID_Radio_Back_Plus;
-   WF::RadioButton         ID_Radio_Back_Minus;
-   WF::RadioButton         ID_Radio_Back_NULL;
-   WF::FlowLayoutPanel     ID_Group_Round;
-   WF::Label               ID_Label_Round;
-   WF::RadioButton         ID_Radio_Round_Plus;
-   WF::RadioButton         ID_Radio_Round_Minus;
-   WF::RadioButton         ID_Radio_Round_NULL;
-   WF::FlowLayoutPanel     ID_Group_Sonorant;
-   WF::Label               ID_Label_Sonorant;
-   WF::RadioButton         ID_Radio_Sonorant_Plus;
-   WF::RadioButton         ID_Radio_Sonorant_Minus;
-   WF::RadioButton         ID_Radio_Sonorant_NULL;
-   WF::Label               ID_Label_Dorsal;
-   WF::RadioButton         ID_Radio_Dorsal_Plus;
-   WF::RadioButton         ID_Radio_Dorsal_Minus;
-   WF::RadioButton         ID_Radio_Dorsal_NULL;
-   WF::FlowLayoutPanel     ID_Group_Approximant;
-   WF::Label               ID_Label_Approximant;
-   WF::RadioButton         ID_Radio_Approximant_Plus;
-   WF::RadioButton         ID_Radio_Approximant_Minus;
-   WF::RadioButton         ID_Radio_Approximant_NULL;
-   WF::FlowLayoutPanel     ID_Group_Pharyngeal;
-   WF::Label               ID_Label_Pharyngeal;
-   WF::RadioButton         ID_Radio_Pharyngeal_Plus;
-   WF::RadioButton         ID_Radio_Pharyngeal_Minus;
-   WF::RadioButton         ID_Radio_Pharyngeal_NULL;
-   WF::Label               ID_Label_Consonantal;
-   WF::RadioButton         ID_Radio_Consonantal_Plus;
-   WF::RadioButton         ID_Radio_Consonantal_Minus;
-   WF::RadioButton         ID_Radio_Consonantal_NULL;
-   WF::FlowLayoutPanel     ID_Group_Labial;
-   WF::Label               ID_Label_Labial;
-   WF::RadioButton         ID_Radio_Labial_Plus;
-   WF::RadioButton         ID_Radio_Labial_Minus;
-   WF::RadioButton         ID_Radio_Labial_NULL;
-   WF::FlowLayoutPanel     ID_Group_Coronal;
-   WF::Label               ID_Label_Coronal;
-   WF::RadioButton         ID_Radio_Coronal_Plus;
-   WF::RadioButton         ID_Radio_Coronal_Minus;
-   WF::RadioButton         ID_Radio_Coronal_NULL;
+   FlowLayoutPanel         ID_Group_ATR;
+   Label                   ID_Label_ATR;
+   RadioButton             ID_Radio_ATR_Plus;
+   RadioButton             ID_Radio_ATR_Minus;
+   RadioButton             ID_Radio_ATR_NULL;
+   FlowLayoutPanel         ID_Group_Glottalized;
+   Label                   ID_Label_Glottalized;
+   RadioButton             ID_Radio_Glottalized_Plus;
+   RadioButton             ID_Radio_Glottalized_Minus;
+   RadioButton             ID_Radio_Glottalized_NULL;
+   Label                   ID_Label_Nasal;
+   RadioButton             ID_Radio_Nasal_Plus;
+   RadioButton             ID_Radio_Nasal_Minus;
+   RadioButton             ID_Radio_Nasal_NULL;
+   FlowLayoutPanel         ID_Group_Strident;
+   Label                   ID_Label_Strident;
+   RadioButton             ID_Radio_Strident_Plus;
+   RadioButton             ID_Radio_Strident_Minus;
+   RadioButton             ID_Radio_Strident_NULL;
+   FlowLayoutPanel         ID_Group_Aspirated;
+   Label                   ID_Label_Aspirated;
+   RadioButton             ID_Radio_Aspirated_Plus;
+   RadioButton             ID_Radio_Aspirated_Minus;
+   RadioButton             ID_Radio_Aspirated_NULL;
+   FlowLayoutPanel         ID_Group_Voiced;
+   Label                   ID_Label_Voiced;
+   RadioButton             ID_Radio_Voiced_Plus;
+   RadioButton             ID_Radio_Voiced_Minus;
+   RadioButton             ID_Radio_Voiced_NULL;
+   FlowLayoutPanel         ID_Group_Anterior;
+   Label                   ID_Label_Anterior;
+   RadioButton             ID_Radio_Anterior_Plus;
+   RadioButton             ID_Radio_Anterior_Minus;
+   RadioButton             ID_Radio_Anterior_NULL;
+   FlowLayoutPanel         ID_Group_Distributed;
+   Label                   ID_Label_Distributed;
+   RadioButton             ID_Radio_Distributed_Plus;
+   RadioButton             ID_Radio_Distributed_Minus;
+   RadioButton             ID_Radio_Distributed_NULL;
+   Label                   ID_Label_Continuant;
+   RadioButton             ID_Radio_Continuant_Plus;
+   RadioButton             ID_Radio_Continuant_Minus;
+   RadioButton             ID_Radio_Continuant_NULL;
+   FlowLayoutPanel         ID_Group_Low;
+   Label                   ID_Label_Low;
+   RadioButton             ID_Radio_Low_Plus;
+   RadioButton             ID_Radio_Low_Minus;
+   RadioButton             ID_Radio_Low_NULL;
+   FlowLayoutPanel         ID_Group_Lateral;
+   Label                   ID_Label_Lateral;
+   RadioButton             ID_Radio_Lateral_Plus;
+   RadioButton             ID_Radio_Lateral_Minus;
+   RadioButton             ID_Radio_Lateral_NULL;
+   Label                   ID_Label_High;
+   RadioButton             ID_Radio_High_Plus;
+   RadioButton             ID_Radio_High_Minus;
+   RadioButton             ID_Radio_High_NULL;
+   FlowLayoutPanel         ID_Group_Back;
+   Label                   ID_Label_Back;
+   RadioButton             ID_Radio_Back_Plus;
+   RadioButton             ID_Radio_Back_Minus;
+   RadioButton             ID_Radio_Back_NULL;
+   FlowLayoutPanel         ID_Group_Round;
+   Label                   ID_Label_Round;
+   RadioButton             ID_Radio_Round_Plus;
+   RadioButton             ID_Radio_Round_Minus;
+   RadioButton             ID_Radio_Round_NULL;
+   FlowLayoutPanel         ID_Group_Sonorant;
+   Label                   ID_Label_Sonorant;
+   RadioButton             ID_Radio_Sonorant_Plus;
+   RadioButton             ID_Radio_Sonorant_Minus;
+   RadioButton             ID_Radio_Sonorant_NULL;
+   Label                   ID_Label_Dorsal;
+   RadioButton             ID_Radio_Dorsal_Plus;
+   RadioButton             ID_Radio_Dorsal_Minus;
+   RadioButton             ID_Radio_Dorsal_NULL;
+   FlowLayoutPanel         ID_Group_Approximant;
+   Label                   ID_Label_Approximant;
+   RadioButton             ID_Radio_Approximant_Plus;
+   RadioButton             ID_Radio_Approximant_Minus;
+   RadioButton             ID_Radio_Approximant_NULL;
+   FlowLayoutPanel         ID_Group_Pharyngeal;
+   Label                   ID_Label_Pharyngeal;
+   RadioButton             ID_Radio_Pharyngeal_Plus;
+   RadioButton             ID_Radio_Pharyngeal_Minus;
+   RadioButton             ID_Radio_Pharyngeal_NULL;
+   Label                   ID_Label_Consonantal;
+   RadioButton             ID_Radio_Consonantal_Plus;
+   RadioButton             ID_Radio_Consonantal_Minus;
+   RadioButton             ID_Radio_Consonantal_NULL;
+   FlowLayoutPanel         ID_Group_Labial;
+   Label                   ID_Label_Labial;
+   RadioButton             ID_Radio_Labial_Plus;
+   RadioButton             ID_Radio_Labial_Minus;
+   RadioButton             ID_Radio_Labial_NULL;
+   FlowLayoutPanel         ID_Group_Coronal;
+   Label                   ID_Label_Coronal;
+   RadioButton             ID_Radio_Coronal_Plus;
+   RadioButton             ID_Radio_Coronal_Minus;
+   RadioButton             ID_Radio_Coronal_NULL;
    /// <summary>
    /// These panels belong to the same per-feature pattern as the groups above. Only their
    /// declaration order differs.
    /// </summary>
-   WF::FlowLayoutPanel     ID_Group_Nasal;
-   WF::FlowLayoutPanel     ID_Group_Continuant;
-   WF::FlowLayoutPanel     ID_Group_High;
-   WF::FlowLayoutPanel     ID_Group_Dorsal;
-   WF::FlowLayoutPanel     ID_Group_Consonantal;
-   WF::RadioButton         ID_Radio_Syllabic_NULL;
-   WF::RadioButton         ID_Radio_Syllabic_Minus;
-   WF::RadioButton         ID_Radio_Syllabic_Plus;
-   WF::Label               ID_Label_Syllabic;
-   WF::FlowLayoutPanel     ID_Group_Syllabic;
+   FlowLayoutPanel         ID_Group_Nasal;
+   FlowLayoutPanel         ID_Group_Continuant;
+   FlowLayoutPanel         ID_Group_High;
+   FlowLayoutPanel         ID_Group_Dorsal;
+   FlowLayoutPanel         ID_Group_Consonantal;
+   RadioButton             ID_Radio_Syllabic_NULL;
+   RadioButton             ID_Radio_Syllabic_Minus;
+   RadioButton             ID_Radio_Syllabic_Plus;
+   Label                   ID_Label_Syllabic;
+   FlowLayoutPanel         ID_Group_Syllabic;
    /// <summary>
    /// Natural class selectors are check boxes rather than radio buttons, so several classes can be
    /// selected at once.
    /// </summary>
-   WF::CheckBox            ID_Button_Natural_Unrounded;
-   WF::CheckBox            ID_Button_Natural_Rounded;
-   WF::CheckBox            ID_Button_Natural_Unvoiced;
-   WF::CheckBox            ID_Button_Natural_Voiced;
-   WF::CheckBox            ID_Button_Natural_Plosives;
-   WF::CheckBox            ID_Button_Natural_Fricatives;
-   WF::CheckBox            ID_Button_Natural_Nasals;
-   WF::CheckBox            ID_Button_Natural_Laterals;
-   WF::CheckBox            ID_Button_Natural_Rhotics;
-   WF::CheckBox            ID_Button_Natural_Glides;
-   WF::CheckBox            ID_Button_Natural_Vowels;
-   WF::CheckBox            ID_Button_Natural_Liquids;
-   WF::CheckBox            ID_Button_Natural_Vocoids;
-   WF::CheckBox            ID_Button_Natural_Approximants;
-   WF::CheckBox            ID_Button_Natural_Sonorants;
-   WF::CheckBox            ID_Button_Natural_Obstruents;
+   CheckBox                ID_Button_Natural_Unrounded;
+   CheckBox                ID_Button_Natural_Rounded;
+   CheckBox                ID_Button_Natural_Unvoiced;
+   CheckBox                ID_Button_Natural_Voiced;
+   CheckBox                ID_Button_Natural_Plosives;
+   CheckBox                ID_Button_Natural_Fricatives;
+   CheckBox                ID_Button_Natural_Nasals;
+   CheckBox                ID_Button_Natural_Laterals;
+   CheckBox                ID_Button_Natural_Rhotics;
+   CheckBox                ID_Button_Natural_Glides;
+   CheckBox                ID_Button_Natural_Vowels;
+   CheckBox                ID_Button_Natural_Liquids;
+   CheckBox                ID_Button_Natural_Vocoids;
+   CheckBox                ID_Button_Natural_Approximants;
+   CheckBox                ID_Button_Natural_Sonorants;
+   CheckBox                ID_Button_Natural_Obstruents;
    /// <summary>
    /// Despite its name, this is a TextBox holding the segment name.
    /// </summary>
-   WF::TextBox             ID_Label_Segment_Name;
+   TextBox                 ID_Label_Segment_Name;
    /// <summary>
    /// Receives results that are copied or moved out of the results list.
    /// </summary>
-   WF::TextBox             ID_TextBox_Copy_Text;
-   WF::Button              ID_Button_Transfer;
-   WF::Button              ID_Button_Compare;
-   WF::Button              ID_Button_Copy;
-   WF::Button              ID_Button_Reset;
-   WF::Button              ID_Button_DefineSegment;
-   WF::ToolStripMenuItem   howToToolStripMenuItem;
+   TextBox                 ID_TextBox_Copy_Text;
+   Button                  ID_Button_Transfer;
+   Button                  ID_Button_Compare;
+   Button                  ID_Button_Copy;
+   Button                  ID_Button_Reset;
+   Button                  ID_Button_DefineSegment;
+   ToolStripMenuItem       howToToolStripMenuItem;
    System.ComponentModel.Container components;
 
    public
