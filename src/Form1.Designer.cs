@@ -140,7 +140,7 @@ namespace Phono_Form
 			this.ID_Button_Natural_Approximants = new CheckBox();
 			this.ID_Button_Natural_Sonorants = new CheckBox();
 			this.ID_Button_Natural_Obstruents = new CheckBox();
-			this.ID_Label_Segment_Name = new TextBox();
+			this.ID_TextBox_Segment_Name = new TextBox();
 			this.ID_TextBox_Copy_Text = new TextBox();
 			this.ID_Button_Transfer = new Button();
 			this.ID_Button_Compare = new Button();
@@ -1967,14 +1967,14 @@ namespace Phono_Form
 			this.ID_Button_Natural_Obstruents.UseVisualStyleBackColor = true;
 			this.ID_Button_Natural_Obstruents.Click += new System.EventHandler(this.ID_Button_Natural_Obstruents_Click);
 			//
-			//ID_Label_Segment_Name
+			//ID_TextBox_Segment_Name
 			//
-			this.ID_Label_Segment_Name.Font = new System.Drawing.Font("Doulos SIL", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.ID_Label_Segment_Name.Location = new System.Drawing.Point(225, 316);
-			this.ID_Label_Segment_Name.Name = "ID_Label_Segment_Name";
-			this.ID_Label_Segment_Name.ReadOnly = true;
-			this.ID_Label_Segment_Name.Size = new System.Drawing.Size(268, 24);
-			this.ID_Label_Segment_Name.TabIndex = 68;
+			this.ID_TextBox_Segment_Name.Font = new System.Drawing.Font("Doulos SIL", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.ID_TextBox_Segment_Name.Location = new System.Drawing.Point(225, 316);
+			this.ID_TextBox_Segment_Name.Name = "ID_TextBox_Segment_Name";
+			this.ID_TextBox_Segment_Name.ReadOnly = true;
+			this.ID_TextBox_Segment_Name.Size = new System.Drawing.Size(268, 24);
+			this.ID_TextBox_Segment_Name.TabIndex = 68;
 			//
 			//ID_TextBox_Copy_Text
 			//
@@ -2051,7 +2051,7 @@ namespace Phono_Form
 			this.BackColor = System.Drawing.SystemColors.Control;
 			this.ClientSize = new System.Drawing.Size(620, 401);
 			this.Controls.Add(this.ID_Button_DefineSegment);
-			this.Controls.Add(this.ID_Label_Segment_Name);
+			this.Controls.Add(this.ID_TextBox_Segment_Name);
 			this.Controls.Add(this.ID_TextBox_Copy_Text);
 			this.Controls.Add(this.ID_Button_Transfer);
 			this.Controls.Add(this.ID_Button_Compare);

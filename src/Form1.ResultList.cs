@@ -113,7 +113,7 @@ namespace Phono_Form
                 // below use.
                 SegIDs segIds = new SegIDs(Selection);
                 // The label shows the name and the symbol, for example "name - symbol".
-                this.ID_Label_Segment_Name.Text = SegIDs.CurrentSeg.SegmentName +
+                this.ID_TextBox_Segment_Name.Text = SegIDs.CurrentSeg.SegmentName +
                     " - " + SegIDs.CurrentSeg.Segment;
                 int value = SegIDs.CurrentSeg.Anterior;
                 // A value other than -1, 0 or 1 checks nothing and leaves the group's earlier
@@ -538,7 +538,7 @@ namespace Phono_Form
             // AttributeSelectionPopulate.
             this.ResetList();
             // The label is cleared because no segment is selected after the reset.
-            this.ID_Label_Segment_Name.Text = "";
+            this.ID_TextBox_Segment_Name.Text = "";
             // All three buttons in each group are unchecked, so the group shows no value rather
             // than an unspecified one. Each group is also re-enabled in case a filter disabled it.
             this.ID_Radio_Anterior_Plus.Checked = false;

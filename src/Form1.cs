@@ -154,9 +154,9 @@ namespace Phono_Form
    CheckBox                ID_Button_Natural_Sonorants;
    CheckBox                ID_Button_Natural_Obstruents;
    /// <summary>
-   /// Despite its name, this is a TextBox holding the segment name.
+   /// Shows the name and symbol of the selected segment.
    /// </summary>
-   TextBox                 ID_Label_Segment_Name;
+   TextBox                 ID_TextBox_Segment_Name;
    /// <summary>
    /// Receives results that are copied or moved out of the results list.
    /// </summary>

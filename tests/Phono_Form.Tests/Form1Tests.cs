@@ -26,7 +26,7 @@ namespace Phono_Form.Tests
 			using (Form1 form = Open())
 			{
 				Find<ListBox>(form, "ID_List_Results").SelectedItem = "b";
-				Assert.Equal("Voiced bilabial stop - b", Find<TextBox>(form, "ID_Label_Segment_Name").Text);
+				Assert.Equal("Voiced bilabial stop - b", Find<TextBox>(form, "ID_TextBox_Segment_Name").Text);
 				Assert.True(Find<RadioButton>(form, "ID_Radio_Voiced_Plus").Checked);
 				Assert.True(Find<RadioButton>(form, "ID_Radio_Labial_Plus").Checked);
 				Assert.True(Find<RadioButton>(form, "ID_Radio_Sonorant_Minus").Checked);
@@ -42,7 +42,7 @@ namespace Phono_Form.Tests
 				foreach (string symbol in Items(form))
 				{
 					Find<ListBox>(form, "ID_List_Results").SelectedItem = symbol;
-					string name = Find<TextBox>(form, "ID_Label_Segment_Name").Text.ToLowerInvariant();
+					string name = Find<TextBox>(form, "ID_TextBox_Segment_Name").Text.ToLowerInvariant();
 					if (name.Contains("unrounded"))
 						Assert.True(Find<RadioButton>(form, "ID_Radio_Round_Minus").Checked, name);
 					else if (name.Contains("rounded"))
@@ -133,7 +133,7 @@ namespace Phono_Form.Tests
 				Click(form, "ID_Button_Reset");
 
 				Assert.Equal(78, Items(form).Length);
-				Assert.Equal("", Find<TextBox>(form, "ID_Label_Segment_Name").Text);
+				Assert.Equal("", Find<TextBox>(form, "ID_TextBox_Segment_Name").Text);
 				Assert.Equal("", Find<TextBox>(form, "ID_TextBox_Copy_Text").Text);
 				Assert.DoesNotContain(form.Controls.OfType<FlowLayoutPanel>()
 					.SelectMany(g => g.Controls.OfType<RadioButton>()), r => r.Checked);
