@@ -27,7 +27,6 @@ namespace Phono_Form
             int n;
             int o;
             int p;
-            int q;
             int r;
             int s;
             int t;

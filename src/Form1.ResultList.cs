@@ -20,8 +20,6 @@ namespace Phono_Form
             // There are exactly 78 slots, and the loop below stops once all of them are filled.
             // The slot count and the count passed to ResultListPopulate must stay equal.
             string[] segments = new string[78];
-            // Holds the most recent segment returned, so it can be disposed once the loop ends.
-            object segment = new object();
             // Segment ids start at 1, not 0.
             int segmentIndex = 1;
             int listIndex = 0;
@@ -36,8 +34,7 @@ namespace Phono_Form
                     segmentIndex != 71 && segmentIndex != 62 && segmentIndex != 77 &&
                     segmentIndex != 78 && segmentIndex != 15)
                 {
-                    segment = GetSeg.GetSegment(segmentIndex);
-                    segments[listIndex] = segment.ToString();
+                    segments[listIndex] = GetSeg.GetSegment(segmentIndex);
                 }
                 else
                 {
@@ -53,13 +50,6 @@ namespace Phono_Form
             // Items are added in the order they were stored, so list position follows segment id
             // order.
             this.ResultListPopulate(segments, 78);
-            // Only the last segment fetched is disposed, and only if it implements IDisposable.
-            // Earlier segments are used only for their ToString text.
-            IDisposable disposable = segment as IDisposable;
-            if (disposable != null)
-            {
-                disposable.Dispose();
-            }
         }
 
         /// <summary>
@@ -495,10 +485,7 @@ namespace Phono_Form
 
                 // segIds is disposed only after every feature has been read from
                 // SegIDs.CurrentSeg.
-                if (segIds != null)
-                {
-                    ((IDisposable)segIds).Dispose();
-                }
+                segIds.Dispose();
             }
         }
 

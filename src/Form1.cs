@@ -216,12 +216,10 @@ namespace Phono_Form
    void
    DisposeComponents       ()
    {
-   // The field is read once into a local so the null test and the Dispose call act on the same
-   // reference. It is null when no container was created, and then there is nothing to release.
-   System.ComponentModel.Container container = components;
-   if (container != null)
+   // The field is null when no container was created, and then there is nothing to release.
+   if (components != null)
       {
-      ((System.IDisposable) container).Dispose ();
+      components.Dispose ();
       }
    }
    }
