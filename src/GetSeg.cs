@@ -206,17 +206,12 @@ namespace Phono_Form {
 		/// </summary>
 		public GetSeg() {
 		}
-
-		#region IDisposable Support
-		private void disposedValue() {
-		}
-		#endregion
 		
 		protected virtual void Dispose(bool disposing) {
 		}
 		
 		public void Dispose() {
-			// Do not change this code. Put cleanup code in Dispose(disposing as boolean) above.
+			// Do not change this code. Put cleanup code in Dispose(bool disposing) above.
 			Dispose(true);
 			GC.SuppressFinalize(this);
 		}

@@ -282,14 +282,8 @@ namespace Phono_Form {
 			}
 		}
 		
-		#region IDisposable Support
-		private void disposedValue() {
-		}
-		#endregion
-		
 		/// <summary>
-		/// Both this and disposedValue are empty, so disposing an IPASym releases nothing and
-		/// leaves it usable.
+		/// It is empty, so disposing an IPASym releases nothing and leaves it usable.
 		/// </summary>
 		protected virtual void Dispose(bool disposing) {
 		}
@@ -298,7 +292,7 @@ namespace Phono_Form {
 		/// Dispose(true) runs before SuppressFinalize, following the usual dispose pattern.
 		/// </summary>
 		public void Dispose() {
-			// Do not change this code. Put cleanup code in Dispose(disposing as boolean) above.
+			// Do not change this code. Put cleanup code in Dispose(bool disposing) above.
 			Dispose(true);
 			GC.SuppressFinalize(this);
 		}

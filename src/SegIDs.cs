@@ -2150,9 +2150,6 @@ namespace Phono_Form
                 }
             }
 
-            private void InitializeComponent()
-            {
-            }
 			#region Dispose
 
 			/// <summary>
