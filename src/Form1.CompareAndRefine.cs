@@ -654,13 +654,13 @@ namespace Phono_Form
 
                 // The dialog is modal with this form as owner. The click handler does not return
                 // until the dialog closes; it is then disposed, as a modal form is not disposed on close.
-                CompareForm dummyY = new CompareForm();
+                CompareForm aCompareForm = new CompareForm();
 
-                dummyY.ID_Text_Compare_Pos.Lines = PositiveReadable;
-                dummyY.ID_Text_Compare_Neg.Lines = NegativeReadable;
+                aCompareForm.ID_Text_Compare_Pos.Lines = PositiveReadable;
+                aCompareForm.ID_Text_Compare_Neg.Lines = NegativeReadable;
 
-                dummyY.ShowDialog(this);
-                dummyY.Dispose();
+                aCompareForm.ShowDialog(this);
+                aCompareForm.Dispose();
             }
         }
 
