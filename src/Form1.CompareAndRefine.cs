@@ -653,7 +653,8 @@ namespace Phono_Form
                 }
 
                 // The dialog is modal with this form as owner. The click handler does not return
-                // until the dialog closes; it is then disposed, as a modal form is not disposed on close.
+                // until the dialog closes; it is then disposed, as a modal form is not disposed on
+                // close.
                 CompareForm aCompareForm = new CompareForm();
 
                 aCompareForm.ID_Text_Compare_Pos.Lines = PositiveReadable;
